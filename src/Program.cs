@@ -13,15 +13,25 @@ namespace cscalc
                 Console.WriteLine("Enter an operation: ");
                 // Convert.ToChar accepts only a one-character string; empty or longer input throws
                 // FormatException.
-                char operation = Convert.ToChar(Console.ReadLine());
+                // Such input is taken as a space, which is no valid operation; the end of input still throws.
+                string line = Console.ReadLine();
+                char operation = line == null || line.Length == 1 ? Convert.ToChar(line) : ' ';
                 Console.WriteLine("enter the first number");
                 // Parsing follows the current culture's decimal separator; text that doesn't parse
-                // throws FormatException.
-                decimal number1 = Convert.ToDecimal(Console.ReadLine());
+                // is asked for again. The end of input reads as zero.
+                decimal number1;
+                while (!decimal.TryParse(line = Console.ReadLine(), out number1) && line != null)
+                {
+                    Console.WriteLine("That is not a valid number.\nenter the first number");
+                }
                 Console.WriteLine("enter the second number");
                 // Both numbers are read before the operation is checked, so an unknown operation
                 // still asks for them.
-                decimal number2 = Convert.ToDecimal(Console.ReadLine());
+                decimal number2;
+                while (!decimal.TryParse(line = Console.ReadLine(), out number2) && line != null)
+                {
+                    Console.WriteLine("That is not a valid number.\nenter the second number");
+                }
                 if (operation == '+')
                 {
                     Console.WriteLine(String.Format("The answer is {0}", number1 + number2));
@@ -38,7 +48,15 @@ namespace cscalc
                 {
                     // A zero second number makes decimal division throw DivideByZeroException,
                     // which nothing here catches.
-                    Console.WriteLine(String.Format("The answer is {0}", number1 / number2));
+                    // So a zero second number is reported instead.
+                    if (number2 == 0)
+                    {
+                        Console.WriteLine("You cannot divide by zero.\n");
+                    }
+                    else
+                    {
+                        Console.WriteLine(String.Format("The answer is {0}", number1 / number2));
+                    }
                 }
                 else
                 {

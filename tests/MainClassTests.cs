@@ -12,6 +12,9 @@ namespace cscalc
         [InlineData("x", "4", "3", "The answer is 12")]
         [InlineData("/", "8", "2", "The answer is 4")]
         [InlineData("q", "1", "1", "That is not a valid operation.")]
+        [InlineData("", "1", "1", "That is not a valid operation.")]
+        [InlineData("/", "8", "0", "You cannot divide by zero.")]
+        [InlineData("+", "two\n2", "three\n3", "That is not a valid number.\nenter the second number\nThe answer is 5")]
         public void AnswersThenAsksForTheNextOperation(string operation, string number1, string number2, string expected)
         {
             var output = new StringWriter();
